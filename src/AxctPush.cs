@@ -201,7 +201,7 @@ namespace AxPushLib {
                 if ((ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("Picture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Image)(GetPictureFromIPicture(ocx.Picture)));
+                return GetPictureFromIPicture(ocx.Picture);
             }
             set {
                 if ((ocx == null)) {
@@ -219,7 +219,7 @@ namespace AxPushLib {
                 if ((ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDisabled", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Image)(GetPictureFromIPicture(ocx.PictureDisabled)));
+                return GetPictureFromIPicture(ocx.PictureDisabled);
             }
             set {
                 if ((ocx == null)) {
@@ -237,7 +237,7 @@ namespace AxPushLib {
                 if ((ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("PictureDown", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Image)(GetPictureFromIPicture(ocx.PictureDown)));
+                return GetPictureFromIPicture(ocx.PictureDown);
             }
             set {
                 if ((ocx == null)) {
@@ -669,7 +669,7 @@ namespace AxPushLib {
                 if ((ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("MouseIcon", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Image)(GetPictureFromIPicture(ocx.MouseIcon)));
+                return GetPictureFromIPicture(ocx.MouseIcon);
             }
             set {
                 if ((ocx == null)) {
@@ -687,7 +687,7 @@ namespace AxPushLib {
                 if ((ocx == null)) {
                     throw new AxHost.InvalidActiveXStateException("BackImage", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((Image)(GetPictureFromIPicture(ocx.BackImage)));
+                return GetPictureFromIPicture(ocx.BackImage);
             }
             set {
                 if ((ocx == null)) {
